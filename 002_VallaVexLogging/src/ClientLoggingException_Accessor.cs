@@ -52,7 +52,7 @@ namespace VallaVex.Logging {
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetObjectData@2")]
-        public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+        public void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
             global::System.Type[] types = new global::System.Type[2];
             object[] args = new object[2];
             types[0] = typeof(global::System.Runtime.Serialization.SerializationInfo);

@@ -3,28 +3,6 @@ namespace VallaVex.Logging {
     
     
     /// <summary>
-    /// This mirrors the library interface, so a test can hold any strategy through this accessor
-    /// type.
-    /// </summary>
-    [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("VallaVex.Logging.ILogStrategy")]
-    public interface ILogStrategy_Accessor {
-        
-        [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetLogLevel@1")]
-        LogLevel GetLogLevel(IClientInfo clientInfo);
-        
-        [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Write@1")]
-        void Write(IClientLogEntry logEntry);
-        
-        /// <summary>
-        /// Both Write overloads carry the tag "Write@1". The parameter type put in the types array
-        /// is what picks the overload when the call is made.
-        /// </summary>
-        [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Write@1")]
-        void Write(IServerLogEntry logEntry);
-    }
-    
-    
-    /// <summary>
     /// Every interface call is forwarded by reflection to the wrapped object.
     /// </summary>
     public class ILogStrategy_Impl : global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow, ILogStrategy_Accessor {

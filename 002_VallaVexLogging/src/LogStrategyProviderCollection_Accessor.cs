@@ -45,7 +45,7 @@ namespace VallaVex.Logging {
         }
         
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Add@1")]
-        public override void Add(global::System.Configuration.Provider.ProviderBase provider) {
+        public void Add(global::System.Configuration.Provider.ProviderBase provider) {
             global::System.Type[] types = new global::System.Type[1];
             object[] args = new object[1];
             // The declared ProviderBase type selects the overload, whatever subclass provider

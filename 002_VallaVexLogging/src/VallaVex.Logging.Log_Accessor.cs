@@ -11,16 +11,9 @@ namespace VallaVex.Logging
     using System.Transactions;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using VallaVex;
-    using VallaVex.Configuration;
     using VallaVex.Logging;
     using VallaVex.Logging.Configuration;
-    using VallaVex.Logging.Helpers.Services;
     using VallaVex.Logging.LogEntries;
-    using VallaVex.Logging.RuleEngine;
-    using VallaVex.Logging.Strategies.Properties;
-    using VallaVex.Logging.Strategies.Web;
-    using VallaVex.Reflection;
-    using VallaVex.Threading;
 
 
     /// <summary>

@@ -599,6 +599,8 @@ namespace VallaVex.Logging
  
     /// <summary>
     /// Provides methods for writing log entries.
+    /// This mirrors the library interface, so a test can hold any strategy through this accessor
+    /// type.
     /// </summary>
     [ShadowingAttribute("VallaVex.Logging.ILogStrategy")]
     public interface ILogStrategy_Accessor
@@ -617,6 +619,8 @@ namespace VallaVex.Logging
         void Write(VallaVex.Logging.IClientLogEntry logEntry);
         /// <summary>
         /// Writes the specified log entry.
+        /// Both Write overloads carry the tag "Write@1". The parameter type put in the types array
+        /// is what picks the overload when the call is made.
         /// </summary>
         /// <param name="logEntry">The log entry.</param>
         [ShadowingAttribute("Write@1")]

@@ -38,5 +38,18 @@ namespace VallaVex.Logging.Configuration {
         public static ClientLoggingConfigurationSectionHandler_Accessor AttachShadow(object a) {
             return new ClientLoggingConfigurationSectionHandler_Accessor(new PrivateObject(a, m_privateType));
         }
+        
+        [ShadowingAttribute("Create@3")]
+        public object Create(object parent, object configContext, System.Xml.XmlNode section) {
+            Type[] paramTypes = new Type[3];
+            object[] paramValues = new object[3];
+            paramTypes[0] = typeof(object);
+            paramTypes[1] = typeof(object);
+            paramTypes[2] = typeof(System.Xml.XmlNode);
+            paramValues[0] = parent;
+            paramValues[1] = configContext;
+            paramValues[2] = section;
+            return m_privateObject.Invoke("Create", paramTypes, paramValues);
+        }
     }
 }

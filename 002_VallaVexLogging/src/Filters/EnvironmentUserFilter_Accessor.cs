@@ -8,7 +8,7 @@ namespace VallaVex.Logging.Filters {
     /// object.
     /// </summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("VallaVex.Logging.Filters.EnvironmentUserFilter")]
-    public class EnvironmentUserFilter_Accessor : VallaVex.Logging.Filters.FilterBase_Accessor {
+    public class EnvironmentUserFilter_Accessor : VallaVex.Logging.FilterBase_Accessor {
         
         protected static global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         

@@ -7,7 +7,7 @@ namespace VallaVex.Logging.Filters {
     /// the same wrapped object.
     /// </summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("VallaVex.Logging.Filters.HttpRequestFilterBase")]
-    public class HttpRequestFilterBase_Accessor : VallaVex.Logging.Filters.FilterBase_Accessor {
+    public class HttpRequestFilterBase_Accessor : VallaVex.Logging.FilterBase_Accessor {
         
         /// <summary>
         /// Each accessor declares its own m_privateType, hiding the base one, so static calls here

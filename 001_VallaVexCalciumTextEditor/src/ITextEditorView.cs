@@ -1,0 +1,9 @@
+namespace VallaVex.Calcium.TextEditor
+{
+    /// <summary>
+    /// The text editor's view.
+    /// </summary>
+    public interface ITextEditorView
+    {
+    }
+}
