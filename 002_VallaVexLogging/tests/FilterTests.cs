@@ -97,12 +97,13 @@ namespace VallaVex.Logging.Tests
         [Fact]
         public void AStrategyTakesWhatItsFiltersAndLevelAccept()
         {
-            ILogStrategy strategy = ((Dictionary<ILogStrategy, IList<IFilter>>)Log_Accessor.ShadowedType.GetStaticField("strategies")).Keys.Single();
+            ILogStrategy strategy = ((Dictionary<ILogStrategy, IList<IFilter>>)Log_Accessor.ShadowedType.GetStaticField("strategies")).Keys.OfType<LogStrategies.Log4NetStrategy>().Single();
             ClientInfo blocked = new ClientInfo { LogName = "Some.Class", MachineName = "blocked-machine" };
             ClientInfo allowed = new ClientInfo { LogName = "Some.Class", MachineName = "desk07" };
 
             Assert.False(Log_Accessor.ValidateFilters(strategy, LogEntryOrigin.Local, blocked));
             Assert.True(Log_Accessor.ValidateFilters(strategy, LogEntryOrigin.Local, allowed));
+            Assert.False(Log_Accessor.ValidateFilters(strategy, LogEntryOrigin.Local, new ClientInfo { MachineName = "desk07", UserName = "blocked-user" }));
             Assert.True(Log_Accessor.ValidateFilters(new LogStrategies.Log4NetStrategy(), LogEntryOrigin.Local, blocked));
             Assert.False(Log_Accessor.IsEnabled(strategy, LogEntryOrigin.Local, blocked));
             Assert.True(Log_Accessor.IsEnabled(strategy, LogEntryOrigin.Local, allowed));

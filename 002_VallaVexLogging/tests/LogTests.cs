@@ -70,6 +70,14 @@ namespace VallaVex.Logging.Tests
         }
 
         [Fact]
+        public void TheStrategiesTogetherDecide()
+        {
+            Assert.Equal(LogLevel.Debug, Log_Accessor.GetLogLevel(new ClientInfo { LogName = "Silent", MachineName = "second-desk" }));
+            Assert.True(Log_Accessor.IsEnabled(LogEntryOrigin.Remote, new LogEntryData { LogName = "Silent", MachineName = "second-desk", LogLevel = LogLevel.Info }));
+            Assert.False(Log_Accessor.IsEnabled(LogEntryOrigin.Remote, new LogEntryData { LogName = "Silent", MachineName = "desk07", LogLevel = LogLevel.Info }));
+        }
+
+        [Fact]
         public void InitFromConfigLoadsTheStrategiesOfTheClogSection()
         {
             TestLog.Run(() =>

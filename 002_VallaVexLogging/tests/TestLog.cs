@@ -82,4 +82,24 @@ namespace VallaVex.Logging.Tests
             HttpContext.Current = new HttpContext(new HttpRequest("", RequestUrl, ""), new HttpResponse(TextWriter.Null));
         }
     }
+
+    /// <summary>
+    /// A second configured strategy, for the entries of the machine second-desk: it takes them
+    /// from Debug up and writes them nowhere.
+    /// </summary>
+    public class DebugLevelStrategy : ILogStrategy
+    {
+        public LogLevel GetLogLevel(IClientInfo clientInfo)
+        {
+            return LogLevel.Debug;
+        }
+
+        public void Write(IClientLogEntry logEntry)
+        {
+        }
+
+        public void Write(IServerLogEntry logEntry)
+        {
+        }
+    }
 }
