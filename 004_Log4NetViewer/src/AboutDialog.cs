@@ -14,7 +14,7 @@ namespace Log4NetViewer
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			ClientSize = new Size(320, 110);
 			Label about = new Label();
-			about.Text = Application.ProductName + " " + Application.ProductVersion + "\n" + Const.ABOUT_URL;
+			about.Text = Application.ProductName + " " + typeof(AboutDialog).Assembly.GetName().Version + "\n" + Const.ABOUT_URL;
 			about.SetBounds(12, 12, 296, 50);
 			Button ok = new Button();
 			ok.Text = "OK";
