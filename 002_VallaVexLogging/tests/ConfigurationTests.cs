@@ -3,12 +3,10 @@ using System.Collections.Specialized;
 using System.Configuration.Provider;
 using System.Linq;
 using System.Xml;
-using Microsoft.VisualStudio.TestTools.UnitTesting;
 using VallaVex.Logging.Configuration;
 using VallaVex.Logging.Filters;
 using VallaVex.Logging.LogStrategies;
 using Xunit;
-using Assert = Xunit.Assert;
 
 namespace VallaVex.Logging.Tests
 {

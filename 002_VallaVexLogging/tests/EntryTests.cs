@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using Microsoft.VisualStudio.TestTools.UnitTesting;
 using VallaVex.Logging.LogEntries;
 using Xunit;
-using Assert = Xunit.Assert;
 
 namespace VallaVex.Logging.Tests
 {

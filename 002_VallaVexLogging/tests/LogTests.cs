@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
-using System.Security;
 using System.Security.Permissions;
 using System.Security.Principal;
 using System.Web;

@@ -1,5 +1,6 @@
 namespace VallaVex.Logging.LogStrategies
 {
+    using System;
     using System.Collections.Generic;
     using log4net;
     using log4net.Config;
@@ -58,7 +59,7 @@ namespace VallaVex.Logging.LogStrategies
         private static void Write(ILogEntry logEntry, string exceptionText, PropertiesDictionary properties)
         {
             ILogger logger = GetLogger(logEntry);
-            int index = System.Array.IndexOf(LogLevels, logEntry.LogLevel);
+            int index = Array.IndexOf(LogLevels, logEntry.LogLevel);
             Level level = index < 0 ? Level.Off : Levels[index];
             if (!logger.IsEnabledFor(level))
             {
